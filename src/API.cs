@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Collections.Generic;
 using System.Linq;
+using System.Configuration;
 
 namespace RKIWebPKISymmetric
 {
@@ -103,6 +104,7 @@ namespace RKIWebPKISymmetric
                             if (xmlTAGS[i].Contains("RMKS"))
                                 strRKMSnonce = xmlValue[i].ToString().ToUpper();
                         }
+                        ret = RETURN_CODE.SUCCESS;
                     }
                 }
                 else
@@ -151,6 +153,7 @@ namespace RKIWebPKISymmetric
                         secured.RD = deviceNonce;  // 16 digit Hex string
                         secured.AP = "";  // auth pad                         
                         KeyExchange.SecuredWebServiceHeaderValue = secured;
+                        strXML = KeyExchange.PEDK();
                     }
                     else
                     {
@@ -191,6 +194,8 @@ namespace RKIWebPKISymmetric
                     Array.Resize(ref xmlTempTAGS, 10);
                     Array.Resize(ref xmlTempValue, 10);
                     bool parsed = xmlParser.ParseXMLStringToByte(strXML, serialnum, "RKI_KEY_DEVICE", ref xmlTempTAGS, ref xmlTempValue);
+                    if (parsed)
+                        ret = RETURN_CODE.SUCCESS;
 
                     strHexOut = "";
                     for (int i = 0; i < xmlTempTAGS.Length; i += 1)
@@ -298,6 +303,7 @@ namespace RKIWebPKISymmetric
                             if (xmlTempTAGS[i].Contains("BB"))
                                 rkmsBB = xmlTempValue[i].ToString();
                         }
+                        ret = RETURN_CODE.SUCCESS;
                     }
                     if (xmlTempTAGS.Count() == 0)
                     {
@@ -360,6 +366,7 @@ namespace RKIWebPKISymmetric
                         responselog = "Failed to read from XML \n";
                         return RETURN_CODE.FAILED;
                     }
+                    ret = RETURN_CODE.SUCCESS;
                 }
                 else
                 {
@@ -381,6 +388,7 @@ namespace RKIWebPKISymmetric
                 string strURL = "http://203.0.113.13:8080/uRKI.WS/documents/webservice";
                 if (!IsTest)
                     strURL = "http://203.0.113.128:8080/uRKI.WS/documents/webservice";
+                strURL = ConfigurationManager.AppSettings[IsTest ? "RKITestURL" : "RKIProductionURL"] ?? strURL;
 
                 // Now create your Http request
                 // option as get request, or change to POST if required
@@ -439,12 +447,12 @@ namespace RKIWebPKISymmetric
             Array.Resize(ref certlist, n);
             Array.Resize(ref valuelist, n);
             index = 0; // TAGS=0, values follow		
-            while (index <= nl.Count - 3)
+            while (index <= nl.Count - 1)
             {
                 String pVar = nl[index].ChildNodes.Item(0).InnerText.Trim();
                 certlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim().ToUpper();
                 valuelist[index] = nl[index].ChildNodes.Item(2).InnerText.Trim().ToUpper(); // Get UPPER Hex values
-                index += 3;
+                index += 1;
             }
             if (certlist.Length == 0)
                 return false;
@@ -463,12 +471,12 @@ namespace RKIWebPKISymmetric
             Array.Resize(ref fieldlist, n);
             Array.Resize(ref valuelist, n);
             index = 0; // TAGS=0, values follow
-            while (index <= nl.Count - 2)
+            while (index <= nl.Count - 1)
             {
                 String pVar = nl[index].ChildNodes.Item(0).InnerText.Trim();
                 fieldlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim();
                 valuelist[index] = nl[index].ChildNodes.Item(2).InnerText.Trim(); // Get hex 
-                index += 3;
+                index += 1;
             }
             if (fieldlist.Length == 0)
                 return false;

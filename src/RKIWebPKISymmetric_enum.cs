@@ -566,4 +566,10 @@ public enum KEY_VARIANT_TYPE
     KEY_VARIANT_TYPE_DATA       = 0x01,
     KEY_VARIANT_TYPE_PIN        = 0x02,
 }
+
+public enum RETURN_CODE
+{
+    SUCCESS,
+    FAILED,
+}
 }

@@ -25,6 +25,39 @@ namespace RKIWebPKISymmetric.PKIRKIService {
                 this.securedWebServiceHeaderValueField = value;
             }
         }
+        
+        /// <remarks/>
+        public RKI() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["RKITestURL"] ?? "http://203.0.113.13:8080/uRKI.WS/documents/webservice";
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SecuredWebServiceHeaderValue")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://tempuri.org/PEDI", RequestNamespace="PEDI", ResponseNamespace="PEDI")]
+        [return: System.Xml.Serialization.SoapElementAttribute("PEDI_Result")]
+        public string PEDI() {
+            object[] results = this.Invoke("PEDI", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SecuredWebServiceHeaderValue")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://tempuri.org/PEDK", RequestNamespace="PEDK", ResponseNamespace="PEDK")]
+        [return: System.Xml.Serialization.SoapElementAttribute("PEDK_Result")]
+        public string PEDK() {
+            object[] results = this.Invoke("PEDK", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SecuredWebServiceHeaderValue")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://tempuri.org/PKIRKIDeviceGroupList", RequestNamespace="PKIRKIDeviceGroupList", ResponseNamespace="PKIRKIDeviceGroupList")]
+        [return: System.Xml.Serialization.SoapElementAttribute("PKIRKIDeviceGroupList_Result")]
+        public string PKIRKIDeviceGroupList(string ListType) {
+            object[] results = this.Invoke("PKIRKIDeviceGroupList", new object[] {
+                        ListType});
+            return ((string)(results[0]));
+        }
     }
     
     /// <remarks/>

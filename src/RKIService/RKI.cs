@@ -26,6 +26,12 @@ namespace RKIWebPKISymmetric.RKIService {
         }
         
         /// <remarks/>
+        public RKI() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["RKITestURL"] ?? "http://203.0.113.13:8080/uRKI.WS/documents/webservice";
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("SecuredWebServiceHeaderValue")]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://tempuri.org/PEDV", RequestNamespace="PEDV", ResponseNamespace="PEDV")]
         [return: System.Xml.Serialization.SoapElementAttribute("PEDV_Result")]
         public string PEDV(string KV, string KA, string RD, string AP, string CE_PaddingMethod, string RF_ReturnMethod) {
