@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Reflection;
+using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Security.Cryptography;
 using System.Text;
 using RKIServer;
@@ -51,7 +52,7 @@ namespace RKIWebPKISymmetric.Tests
             string serial = "SN-" + isTest;
             string csk = "", cek = "", nonce = "", log = "";
             Assert.Equal(RETURN_CODE.SUCCESS, API.rki_PEDI(isTest, Certificate, "RETAIL", serial, "console", "secret", ref csk, ref cek, ref nonce, ref log));
-            Assert.Equal(Hex(SHA1.Create().ComputeHash(Certificate)), csk);
+            Assert.Equal(new SoapHexBinary(SHA1.Create().ComputeHash(Certificate)).ToString(), csk);
             Assert.Equal(40, cek.Length);
             Assert.Equal(16, nonce.Length);
 
@@ -59,10 +60,10 @@ namespace RKIWebPKISymmetric.Tests
             Assert.Equal(RETURN_CODE.SUCCESS, API.rki_PEDK(isTest, "RETAIL", "KN1", new byte[] { 1, 2 }, "0011223344556677", serial, "console", "secret",
                 ref xml, ref ap, ref kn, ref ka, ref kb, ref ce, ref pedkNonce, ref log));
             Assert.Equal(new[] { "KN1", "0", "2", nonce }, new[] { kn, ap, ce, pedkNonce });
-            Assert.Equal(Hex(SHA1.Create().ComputeHash(Bytes(kb))), ka);
+            Assert.Equal(new SoapHexBinary(SHA1.Create().ComputeHash(SoapHexBinary.Parse(kb).Value)).ToString(), ka);
 
             string bb = "";
-            Assert.Equal(RETURN_CODE.SUCCESS, API.rki_PEDV(isTest, "RETAIL", new byte[] { 0xAB }, new byte[] { 0xCD }, Bytes(pedkNonce), serial, "console", "secret", ref bb, ref xml, ref log));
+            Assert.Equal(RETURN_CODE.SUCCESS, API.rki_PEDV(isTest, "RETAIL", new byte[] { 0xAB }, new byte[] { 0xCD }, SoapHexBinary.Parse(pedkNonce).Value, serial, "console", "secret", ref bb, ref xml, ref log));
             Assert.Equal(40, bb.Length);
         }
 
@@ -106,19 +107,6 @@ namespace RKIWebPKISymmetric.Tests
                 "</RKI_RESPONSE>", "SN", "E", ref names, ref values));
             Assert.Equal(new[] { "KN", "CS", "KB" }, names);
             Assert.Equal(new[] { "A1", "B2", "C3" }, values);
-        }
-
-        static string Hex(byte[] bytes)
-        {
-            return BitConverter.ToString(bytes).Replace("-", "");
-        }
-
-        static byte[] Bytes(string hex)
-        {
-            var bytes = new byte[hex.Length / 2];
-            for (int i = 0; i < bytes.Length; i++)
-                bytes[i] = Convert.ToByte(hex.Substring(2 * i, 2), 16);
-            return bytes;
         }
     }
 }
