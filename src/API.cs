@@ -226,6 +226,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception errormsg)
             {
+                responselog = "ERROR :" + errormsg.Message.ToString();
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -330,6 +331,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception ex)
             {
+                responselog = "ERROR :" + ex.Message.ToString();
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -375,6 +377,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception ex)
             {
+                responselog = "ERROR :" + ex.Message.ToString();
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -404,6 +407,7 @@ namespace RKIWebPKISymmetric
                 StreamWriter myWriter = new StreamWriter(PostData);
                 myWriter.Write(postData);
                 myWriter.Flush();
+                myWriter.Close();
                 using (var streamReader = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream()))
                 {
                     // return results as string, convert result to UPPER for ease of log messages
@@ -424,7 +428,7 @@ namespace RKIWebPKISymmetric
                     }
                 }
             }
-            return true;
+            return false;
         } // ProcessRKI
 
     }

@@ -76,6 +76,7 @@ namespace RKIWebPKISymmetric.Tests
                 "<s:Body><PKIRKIDeviceGroupList><ListType>1</ListType></PKIRKIDeviceGroupList></s:Body></s:Envelope>", ref answer));
             Assert.Contains("PKIRKIDEVICEGROUPLIST_RESULT", answer);
             Assert.Contains("RETAIL", answer);
+            Assert.False(API.ProcessRKI(true, "not a SOAP request", ref answer));
         }
 
         [Fact]
