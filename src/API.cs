@@ -36,20 +36,20 @@ namespace RKIWebPKISymmetric
                     String strOut = "";
                     if (IsTest)
                     {
-                        PKIRKIService.RKI salsrv = new PKIRKIService.RKI();
-                        PKIRKIService.SecuredWebServiceHeader myhdr = new PKIRKIService.SecuredWebServiceHeader();
+                        PKIRKIService.RKI pediService = new PKIRKIService.RKI();
+                        PKIRKIService.SecuredWebServiceHeader secured = new PKIRKIService.SecuredWebServiceHeader();
                         // value for CE for pedi        
-                        myhdr.Username = username;
-                        myhdr.Password = userpwd;
-                        myhdr.SerialNumber = serialnum;
-                        myhdr.ProductName = "RKI_DEMO";
-                        myhdr.AuthenticatedToken = userpwd;
-                        myhdr.SC = strSC;
-                        myhdr.EC = strSC;
-                        myhdr.DG = _DG;
+                        secured.Username = username;
+                        secured.Password = userpwd;
+                        secured.SerialNumber = serialnum;
+                        secured.ProductName = "RKI_DEMO";
+                        secured.AuthenticatedToken = userpwd;
+                        secured.SC = strSC;
+                        secured.EC = strSC;
+                        secured.DG = _DG;
 
-                        salsrv.SecuredWebServiceHeaderValue = myhdr;
-                        strOut = salsrv.PEDI();
+                        pediService.SecuredWebServiceHeaderValue = secured;
+                        strOut = pediService.PEDI();
                     }
                     else
                     {
@@ -439,7 +439,7 @@ namespace RKIWebPKISymmetric
         {
         }
 
-        public bool ParseXMLStringToByte(string XMLstring, string serialnum, string tagname, ref string[] certlist, ref string[] valuelist)
+        public bool ParseXMLStringToByte(string XMLstring, string serialnum, string tagname, ref string[] fieldlist, ref string[] valuelist)
         {
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
@@ -448,17 +448,17 @@ namespace RKIWebPKISymmetric
             document.LoadXml(XMLstring);
             nl = document.GetElementsByTagName(tagname);
             var n = nl.Count;
-            Array.Resize(ref certlist, n);
+            Array.Resize(ref fieldlist, n);
             Array.Resize(ref valuelist, n);
             index = 0; // TAGS=0, values follow		
             while (index <= nl.Count - 1)
             {
                 String pVar = nl[index].ChildNodes.Item(0).InnerText.Trim();
-                certlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim().ToUpper();
+                fieldlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim().ToUpper();
                 valuelist[index] = nl[index].ChildNodes.Item(2).InnerText.Trim().ToUpper(); // Get UPPER Hex values
                 index += 1;
             }
-            if (certlist.Length == 0)
+            if (fieldlist.Length == 0)
                 return false;
             return true;
         }
