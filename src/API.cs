@@ -31,7 +31,6 @@ namespace RKIWebPKISymmetric
                 if (0 != certCSK.Length)
                 {
                     String strSC = Common.getHexStringFromBytes(certCSK).ToUpper();
-                    String strHexOut = Common.getHexStringFromBytes(certCSK);
 
                     String strOut = "";
                     if (IsTest)
@@ -79,8 +78,7 @@ namespace RKIWebPKISymmetric
                     {
                         for (int i = 0; i < xmlTAGS.Length; i++)
                         {
-                            strHexOut = xmlValue[i].ToString();
-                            responselog = responselog + strHexOut.ToUpper() + "<br />";
+                            responselog = responselog + xmlValue[i].ToUpper() + "<br />";
                         }
                         return RETURN_CODE.FAILED;
                     }
@@ -178,14 +176,12 @@ namespace RKIWebPKISymmetric
                     // check for error XML messages
 
                     // if error, XML values for AP with '1' will be returned, so parse values and output text.
-                    string strHexOut = "";
                     if (xmlParser.ParseXMLString(strXML, "RKI_RESPONSE_SESSION", ref xmlTempTAGS, ref xmlTempValue))
                     {						
                         responselog = "";
                         for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                         {
-                            strHexOut = xmlTempValue[i].ToString();
-                            responselog = responselog + strHexOut.ToUpper() + "<br />";
+                            responselog = responselog + xmlTempValue[i].ToUpper() + "<br />";
                         }
                         ret = RETURN_CODE.FAILED;
                     }
@@ -197,7 +193,6 @@ namespace RKIWebPKISymmetric
                     if (parsed)
                         ret = RETURN_CODE.SUCCESS;
 
-                    strHexOut = "";
                     for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                     {
                         if (xmlTempTAGS[i].Contains("KN"))
@@ -284,13 +279,11 @@ namespace RKIWebPKISymmetric
                     string[] xmlTempTAGS = null;
                     string[] xmlTempValue = null;
                     responselog = "";
-                    string strHexOut = "";
                     if (xmlParser.ParseXMLString(strXML, "RKI_RESPONSE_SESSION", ref xmlTempTAGS, ref xmlTempValue))
                     {
                         for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                         {                            
-                            strHexOut = xmlTempValue[i].ToString();
-                            responselog = responselog + strHexOut.ToUpper() + "<br />";
+                            responselog = responselog + xmlTempValue[i].ToUpper() + "<br />";
                         }
                         return RETURN_CODE.FAILED;
                     }
@@ -313,8 +306,7 @@ namespace RKIWebPKISymmetric
                         {
                             for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                             {
-                                strHexOut = xmlTempValue[i].ToString();
-                                responselog = responselog + strHexOut.ToUpper() + "<br />";
+                                responselog = responselog + xmlTempValue[i].ToUpper() + "<br />";
                             }
                             responselog = "Response message failure \n";
                             responselog = responselog + "  Error code extended : ";
@@ -361,7 +353,6 @@ namespace RKIWebPKISymmetric
                     // now, parse our list and create array  
                     XMLParser xmlParser = new XMLParser();
                     string[] xmlTempTAGS = null;
-                    List<string> keyGrpList = new List<string>();
                 
                     if (xmlParser.ParseXMLElement(strOut, "DeviceGroupList", ref xmlTempTAGS, ref valueList) == false)
                     {
@@ -447,13 +438,10 @@ namespace RKIWebPKISymmetric
             int index = 0;
             document.LoadXml(XMLstring);
             nl = document.GetElementsByTagName(tagname);
-            var n = nl.Count;
-            Array.Resize(ref fieldlist, n);
-            Array.Resize(ref valuelist, n);
-            index = 0; // TAGS=0, values follow		
+            Array.Resize(ref fieldlist, nl.Count);
+            Array.Resize(ref valuelist, nl.Count);
             while (index <= nl.Count - 1)
             {
-                String pVar = nl[index].ChildNodes.Item(0).InnerText.Trim();
                 fieldlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim().ToUpper();
                 valuelist[index] = nl[index].ChildNodes.Item(2).InnerText.Trim().ToUpper(); // Get UPPER Hex values
                 index += 1;
@@ -471,13 +459,10 @@ namespace RKIWebPKISymmetric
             int index = 0;
             document.LoadXml(XMLstring);
             nl = document.GetElementsByTagName(tagname);
-            var n = nl.Count;
-            Array.Resize(ref fieldlist, n);
-            Array.Resize(ref valuelist, n);
-            index = 0; // TAGS=0, values follow
+            Array.Resize(ref fieldlist, nl.Count);
+            Array.Resize(ref valuelist, nl.Count);
             while (index <= nl.Count - 1)
             {
-                String pVar = nl[index].ChildNodes.Item(0).InnerText.Trim();
                 fieldlist[index] = nl[index].ChildNodes.Item(1).InnerText.Trim();
                 valuelist[index] = nl[index].ChildNodes.Item(2).InnerText.Trim(); // Get hex 
                 index += 1;
