@@ -96,11 +96,11 @@ namespace RKIWebPKISymmetric
                         for (int i = 0; i < xmlTAGS.Length; i += 1)
                         {
                             if (xmlTAGS[i].Contains("CSK"))
-                                strRKMSCSK = xmlValue[i].ToString().ToUpper();
+                                strRKMSCSK = xmlValue[i].ToUpper();
                             if (xmlTAGS[i].Contains("CEK"))
-                                strRKMSCEK = xmlValue[i].ToString().ToUpper();
+                                strRKMSCEK = xmlValue[i].ToUpper();
                             if (xmlTAGS[i].Contains("RMKS"))
-                                strRKMSnonce = xmlValue[i].ToString().ToUpper();
+                                strRKMSnonce = xmlValue[i].ToUpper();
                         }
                         ret = RETURN_CODE.SUCCESS;
                     }
@@ -112,7 +112,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception errormsg)
             {               
-                responselog = "ERROR :" + errormsg.Message.ToString();
+                responselog = "ERROR :" + errormsg.Message;
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -196,19 +196,19 @@ namespace RKIWebPKISymmetric
                     for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                     {
                         if (xmlTempTAGS[i].Contains("KN"))
-                            rkmsKN = xmlTempValue[i].ToString();
+                            rkmsKN = xmlTempValue[i];
                         if (xmlTempTAGS[i].Contains("CS"))
-                            rkmsKA = xmlTempValue[i].ToString();
+                            rkmsKA = xmlTempValue[i];
                         if (xmlTempTAGS[i].Contains("KB"))
-                            rkmsKB = xmlTempValue[i].ToString();
+                            rkmsKB = xmlTempValue[i];
                         if (xmlTempTAGS[i].Contains("AP"))
-                            rkmsAP = xmlTempValue[i].ToString();
+                            rkmsAP = xmlTempValue[i];
                         if (xmlTempTAGS[i].Contains("CE"))
-                            rkmsCE = xmlTempValue[i].ToString();
+                            rkmsCE = xmlTempValue[i];
 
                         // defunct flow has RMKS in PEDK request...
                         if (xmlTempTAGS[i].Contains("RMKS"))
-                            rmksNonce = xmlTempValue[i].ToString();
+                            rmksNonce = xmlTempValue[i];
                     }
                     
 
@@ -221,7 +221,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception errormsg)
             {
-                responselog = "ERROR :" + errormsg.Message.ToString();
+                responselog = "ERROR :" + errormsg.Message;
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -295,7 +295,7 @@ namespace RKIWebPKISymmetric
                         for (int i = 0; i < xmlTempTAGS.Length; i += 1)
                         {
                             if (xmlTempTAGS[i].Contains("BB"))
-                                rkmsBB = xmlTempValue[i].ToString();
+                                rkmsBB = xmlTempValue[i];
                         }
                         ret = RETURN_CODE.SUCCESS;
                     }
@@ -323,7 +323,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception ex)
             {
-                responselog = "ERROR :" + ex.Message.ToString();
+                responselog = "ERROR :" + ex.Message;
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -368,7 +368,7 @@ namespace RKIWebPKISymmetric
             }
             catch (Exception ex)
             {
-                responselog = "ERROR :" + ex.Message.ToString();
+                responselog = "ERROR :" + ex.Message;
                 ret = RETURN_CODE.FAILED;
             }
             return ret;
@@ -391,26 +391,23 @@ namespace RKIWebPKISymmetric
                 request.Method = "POST";
 
                 // Write post data (in theory may contain XML file contents to upload)
-                byte[] buffer = Encoding.UTF8.GetBytes(postData);
-                request.ContentLength = buffer.Length;
+                request.ContentLength = Encoding.UTF8.GetBytes(postData).Length;
 
-                Stream PostData = request.GetRequestStream();
-                StreamWriter myWriter = new StreamWriter(PostData);
+                StreamWriter myWriter = new StreamWriter(request.GetRequestStream());
                 myWriter.Write(postData);
                 myWriter.Flush();
                 myWriter.Close();
-                using (var streamReader = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream()))
+                using (var streamReader = new StreamReader(request.GetResponse().GetResponseStream()))
                 {
                     // return results as string, convert result to UPPER for ease of log messages
-                    string strOrig = streamReader.ReadToEnd().ToUpper();
-                    responseText = strOrig.Replace("JAVA.LANG.EXCEPTION:","");
+                    responseText = streamReader.ReadToEnd().ToUpper().Replace("JAVA.LANG.EXCEPTION:","");
                     return true;
                 }
             }
             // in case of web exception error, return exception code and error message
             catch (WebException ex)
             {
-                responseText = ex.Message.ToString();
+                responseText = ex.Message;
                 if (ex.Status == WebExceptionStatus.ProtocolError)
                 {
                     using (var responseStream = new StreamReader(ex.Response.GetResponseStream()))
